@@ -59,7 +59,7 @@ namespace Learn_the_U.S_Presidents
         {
             // Each handler pushes a new screen on top of the main menu with the index of the
             // player who chose it, so that player controls the new screen.
-            ScreenManager.AddScreen(new amendmentss(),e.PlayerIndex);
+            ScreenManager.AddScreen(new Subsequent1(),e.PlayerIndex);
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace Learn_the_U.S_Presidents
         /// </summary>
         void warsSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new amendmentss(),e.PlayerIndex);
+            ScreenManager.AddScreen(new Subsequent1(),e.PlayerIndex);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Learn_the_U.S_Presidents
         /// </summary>
         void VicepresidentmenuSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new VicePresidentss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new VicePresident1_10(), e.PlayerIndex);
         }
 
         /// <summary>

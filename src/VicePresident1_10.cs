@@ -24,7 +24,7 @@ namespace Learn_the_U.S_Presidents
             : base("")
         {
             
-            var JamesAdamMenu = new MenuEntry("James Adams");
+            var JamesAdamMenu = new MenuEntry("John Adams");
             var ThomasJeffersonMenu = new MenuEntry("Thomas Jefferson");
             var AaronBurrMenu = new MenuEntry("Aaron Burr, Jr");
             var GeorgeClintonMenu = new MenuEntry("George Clinton");
