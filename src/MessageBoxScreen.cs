@@ -16,6 +16,8 @@ namespace Learn_the_U.S_Presidents
 
         readonly string message;
 
+        Texture2D backdropTexture;
+
         #endregion
 
         #region Events
@@ -35,6 +37,15 @@ namespace Learn_the_U.S_Presidents
 
             TransitionOnTime = TimeSpan.FromSeconds(0.2);
             TransitionOffTime = TimeSpan.FromSeconds(0.2);
+        }
+
+        /// <summary>
+        /// The backdrop is the blank texture the screen manager also fades with, from the
+        /// game's shared content manager.
+        /// </summary>
+        public override void LoadContent()
+        {
+            backdropTexture = ScreenManager.Game.Content.Load<Texture2D>("blank");
         }
 
         #endregion
@@ -69,7 +80,8 @@ namespace Learn_the_U.S_Presidents
         #region Draw
 
         /// <summary>
-        /// Dims the screens beneath, then draws the message and its answers in the centre.
+        /// Dims the screens beneath, then draws the message and its answers in the centre, on a
+        /// backdrop a little larger than the text.
         /// </summary>
         public override void Draw(GameTime gameTime)
         {
@@ -82,8 +94,17 @@ namespace Learn_the_U.S_Presidents
             Vector2 textSize = font.MeasureString(message);
             Vector2 textPosition = (new Vector2(viewport.Width, viewport.Height) - textSize) / 2;
 
+            const int hPad = 32;
+            const int vPad = 16;
+            Rectangle backdropRectangle = new Rectangle((int)textPosition.X - hPad,
+                                                        (int)textPosition.Y - vPad,
+                                                        (int)textSize.X + hPad * 2,
+                                                        (int)textSize.Y + vPad * 2);
+            float fade = TransitionAlpha / 255f;
+
             spriteBatch.Begin();
-            spriteBatch.DrawString(font, message, textPosition, Color.White * (TransitionAlpha / 255f));
+            spriteBatch.Draw(backdropTexture, backdropRectangle, Color.DarkSlateBlue * fade);
+            spriteBatch.DrawString(font, message, textPosition, Color.White * fade);
             spriteBatch.End();
         }
 
