@@ -24,7 +24,7 @@ namespace Learn_the_U.S_Presidents
         /// </summary>
         public event EventHandler<PlayerIndexEventArgs> Selected;
 
-        protected internal virtual void OnSelectEntry(PlayerIndex playerIndex)
+        internal void OnSelectEntry(PlayerIndex playerIndex)
         {
             if (Selected != null)
                 Selected(this, new PlayerIndexEventArgs(playerIndex));

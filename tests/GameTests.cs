@@ -41,14 +41,13 @@ public abstract class GameTestBase : IDisposable
         get { return manager.screens[manager.screens.Count - 2]; }
     }
 
-    protected bool HasExited
+    /// <summary>
+    /// Exit takes effect on the frame after it is called, so this runs one.
+    /// </summary>
+    protected bool ExitsOnTheNextFrame()
     {
-        get
-        {
-            // Exit takes effect on the frame after it is called.
-            game.RunOneFrame();
-            return exiting;
-        }
+        game.RunOneFrame();
+        return exiting;
     }
 
     protected void Press(Keys key, PlayerIndex player = PlayerIndex.One)
@@ -127,13 +126,13 @@ public class MainMenuTests : GameTestBase
 
         Press(Keys.Escape);
         Assert.IsType<MainMenuScreen>(Top);
-        Assert.False(HasExited);
+        Assert.False(ExitsOnTheNextFrame());
 
         // Escape on the main menu asks too.
         Press(Keys.Escape);
         Assert.IsType<MessageBoxScreen>(Top);
         Press(Keys.Enter);
-        Assert.True(HasExited);
+        Assert.True(ExitsOnTheNextFrame());
     }
 
     [Fact]
