@@ -10,53 +10,53 @@ namespace Learn_the_U.S_Presidents
 {
     // The picture pages that Subsequent1 opens. Each only names its picture.
 
-    class EleventhsAmendment : PictureScreen
+    class EleventhAmendment : PictureScreen
     {
-        public EleventhsAmendment() : base("Subsequent Amendments//Eleventh Amendment") { }
+        public EleventhAmendment() : base("Subsequent Amendments//Eleventh Amendment") { }
     }
 
-    class TwelfthsAmendment : PictureScreen
+    class TwelfthAmendment : PictureScreen
     {
-        public TwelfthsAmendment() : base("Subsequent Amendments//Twelfth Amendment") { }
+        public TwelfthAmendment() : base("Subsequent Amendments//Twelfth Amendment") { }
     }
 
-    class ThirdAmendments : PictureScreen
+    class ThirteenthAmendment : PictureScreen
     {
-        public ThirdAmendments() : base("Subsequent Amendments//Thirteenth Amendment") { }
+        public ThirteenthAmendment() : base("Subsequent Amendments//Thirteenth Amendment") { }
     }
 
-    class FourteenthsAmendment : PictureScreen
+    class FourteenthAmendment : PictureScreen
     {
-        public FourteenthsAmendment() : base("Subsequent Amendments//Fourteenth Amendment") { }
+        public FourteenthAmendment() : base("Subsequent Amendments//Fourteenth Amendment") { }
     }
 
-    class SixteenthsAmendment : PictureScreen
+    class SixteenthAmendment : PictureScreen
     {
-        public SixteenthsAmendment() : base("Subsequent Amendments//Sixteenth Amendment") { }
+        public SixteenthAmendment() : base("Subsequent Amendments//Sixteenth Amendment") { }
     }
 
-    class SeventeenthsAmendment : PictureScreen
+    class SeventeenthAmendment : PictureScreen
     {
-        public SeventeenthsAmendment() : base("Subsequent Amendments//Seventeenth Amendment") { }
+        public SeventeenthAmendment() : base("Subsequent Amendments//Seventeenth Amendment") { }
     }
 
-    class EighteenthsAmendment : PictureScreen
+    class EighteenthAmendment : PictureScreen
     {
-        public EighteenthsAmendment() : base("Subsequent Amendments//Eighteenth Amendment") { }
+        public EighteenthAmendment() : base("Subsequent Amendments//Eighteenth Amendment") { }
     }
 
-    class NineteenthsAmendment : PictureScreen
+    class NineteenthAmendment : PictureScreen
     {
-        public NineteenthsAmendment() : base("Subsequent Amendments//Nineteenth Amendment") { }
+        public NineteenthAmendment() : base("Subsequent Amendments//Nineteenth Amendment") { }
     }
 
-    class TwentiethsAmendment : PictureScreen
+    class TwentiethAmendment : PictureScreen
     {
-        public TwentiethsAmendment() : base("Subsequent Amendments//Twentieth Amendment") { }
+        public TwentiethAmendment() : base("Subsequent Amendments//Twentieth Amendment") { }
     }
 
-    class Twenty_firstsAmendment : PictureScreen
+    class Twenty_firstAmendment : PictureScreen
     {
-        public Twenty_firstsAmendment() : base("Subsequent Amendments//Twenty-first Amendment") { }
+        public Twenty_firstAmendment() : base("Subsequent Amendments//Twenty-first Amendment") { }
     }
 }

@@ -11,7 +11,7 @@ namespace Learn_the_U.S_Presidents
     /// <summary>
     /// Shows one full-screen picture; Back is the sole entry.
     /// </summary>
-    class CharlesWFairbankss : MenuScreen
+    class CharlesWFairbanks : MenuScreen
     {
 
         ContentManager content;
@@ -71,7 +71,7 @@ namespace Learn_the_U.S_Presidents
 
 
 
-        public CharlesWFairbankss()
+        public CharlesWFairbanks()
             : base("")
         {
 

@@ -71,13 +71,13 @@ namespace Learn_the_U.S_Presidents
         {
 
             // Create our menu entries.
-            MenuEntry startGameMenuEntry = new MenuEntry("Back");
+            MenuEntry backEntry = new MenuEntry("Back");
 
             // Add entries to the menu.
-            MenuEntries.Add(startGameMenuEntry);
+            MenuEntries.Add(backEntry);
 
             // Back uses the base cancel handler, so it behaves like pressing cancel here.
-            startGameMenuEntry.Selected += OnCancel;
+            backEntry.Selected += OnCancel;
         }
 
 

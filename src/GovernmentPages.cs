@@ -15,53 +15,53 @@ namespace Learn_the_U.S_Presidents
         public Intro() : base("Government//Intro") { }
     }
 
-    class ExecutivesBranch : PictureScreen
+    class ExecutiveBranch : PictureScreen
     {
-        public ExecutivesBranch() : base("Government//Executive Branch") { }
+        public ExecutiveBranch() : base("Government//Executive Branch") { }
     }
 
-    class LegislativeBranchs : PictureScreen
+    class LegislativeBranch : PictureScreen
     {
-        public LegislativeBranchs() : base("Government//Legislative Branch") { }
+        public LegislativeBranch() : base("Government//Legislative Branch") { }
     }
 
-    class JudicialBranchs : PictureScreen
+    class JudicialBranch : PictureScreen
     {
-        public JudicialBranchs() : base("Government//Judicial Branch") { }
+        public JudicialBranch() : base("Government//Judicial Branch") { }
     }
 
-    class ElectionDayHistoryss : PictureScreen
+    class ElectionDayHistory : PictureScreen
     {
-        public ElectionDayHistoryss() : base("Government//Election Day History") { }
+        public ElectionDayHistory() : base("Government//Election Day History") { }
     }
 
-    class ChecksandBalancess : PictureScreen
+    class ChecksAndBalances : PictureScreen
     {
-        public ChecksandBalancess() : base("Government//Checks and Balances") { }
+        public ChecksAndBalances() : base("Government//Checks and Balances") { }
     }
 
-    class Filibusters : PictureScreen
+    class Filibuster : PictureScreen
     {
-        public Filibusters() : base("Government//Filibuster") { }
+        public Filibuster() : base("Government//Filibuster") { }
     }
 
-    class Vetosss : PictureScreen
+    class Vetos : PictureScreen
     {
-        public Vetosss() : base("Government//Vetos") { }
+        public Vetos() : base("Government//Vetos") { }
     }
 
-    class PowersGovernments : PictureScreen
+    class PowersOfTheGovernment : PictureScreen
     {
-        public PowersGovernments() : base("Government//Powers of the Government") { }
+        public PowersOfTheGovernment() : base("Government//Powers of the Government") { }
     }
 
-    class PowerssGovernmentss : PictureScreen
+    class PowersDeniedTheGovernment : PictureScreen
     {
-        public PowerssGovernmentss() : base("Government//Powers Denied the Government") { }
+        public PowersDeniedTheGovernment() : base("Government//Powers Denied the Government") { }
     }
 
-    class Supreme_Court_Factss : PictureScreen
+    class Supreme_Court_Facts : PictureScreen
     {
-        public Supreme_Court_Factss() : base("Government//Supreme Court Facts") { }
+        public Supreme_Court_Facts() : base("Government//Supreme Court Facts") { }
     }
 }

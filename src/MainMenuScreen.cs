@@ -35,7 +35,7 @@ namespace Learn_the_U.S_Presidents
             Presidentsmenu.Selected += PresidentsmenuSelected;
             // Each entry must be hooked to its handler; an entry without one is shown but does
             // nothing when chosen.
-            governmentmenu.Selected += govermentmenuSelected;
+            governmentmenu.Selected += governmentmenuSelected;
             fiftystates.Selected += fiftystatesSelected;
             Amendmentsmenu.Selected += amendmentsSelected;
             VicePresidentmenu.Selected += VicepresidentmenuSelected;
@@ -81,7 +81,7 @@ namespace Learn_the_U.S_Presidents
         /// <summary>
         /// Event handler for when the Government menu entry is selected.
         /// </summary>
-        void govermentmenuSelected(object sender, PlayerIndexEventArgs e)
+        void governmentmenuSelected(object sender, PlayerIndexEventArgs e)
         {
             ScreenManager.AddScreen(new governmentmenu(), e.PlayerIndex);
         }

@@ -64,17 +64,17 @@ namespace Learn_the_U.S_Presidents
 
         void GroverClevelandSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new GroversCleveland1(), e.PlayerIndex);
+            ScreenManager.AddScreen(new GroverCleveland1(), e.PlayerIndex);
         }
 
         void TheodoreRooseveltSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new TheodoresRoosevelt(), e.PlayerIndex);
+            ScreenManager.AddScreen(new TheodoreRoosevelt(), e.PlayerIndex);
         }
 
         void LyndonBJohnsonSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new LyndonaBsJohnsona(), e.PlayerIndex);
+            ScreenManager.AddScreen(new LyndonBJohnson(), e.PlayerIndex);
         }
     }
 }

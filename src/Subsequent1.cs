@@ -69,7 +69,7 @@ namespace Learn_the_U.S_Presidents
             // Next Page is added last so it stays at the bottom under the eleven amendment
             // entries.
             MenuEntry Amendmentnext1Menu = new MenuEntry("Next Page");
-            Amendmentnext1Menu.Selected += NextpagesdSelected;
+            Amendmentnext1Menu.Selected += NextPageSelected;
             MenuEntries.Add(Amendmentnext1Menu);
         }
 
@@ -79,51 +79,49 @@ namespace Learn_the_U.S_Presidents
         /// </summary>
         void EleventhSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new EleventhsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new EleventhAmendment(), e.PlayerIndex);
         }
         void TwelfthSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new TwelfthsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new TwelfthAmendment(), e.PlayerIndex);
         }
         void ThirteenthSelected(object sender, PlayerIndexEventArgs e)
         {
-            // This handler opens a screen class whose name differs from the pattern of the others,
-            // so check it when renaming.
-            ScreenManager.AddScreen(new ThirdAmendments(), e.PlayerIndex);
+            ScreenManager.AddScreen(new ThirteenthAmendment(), e.PlayerIndex);
         }
         void FourteenthSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new FourteenthsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new FourteenthAmendment(), e.PlayerIndex);
         }
         void FifteenthSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new FifteenthsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new FifteenthAmendment(), e.PlayerIndex);
         }
         void SixteenthSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new SixteenthsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new SixteenthAmendment(), e.PlayerIndex);
         }
         void SeventeenthSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new SeventeenthsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new SeventeenthAmendment(), e.PlayerIndex);
         }
         void EighteenthSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new EighteenthsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new EighteenthAmendment(), e.PlayerIndex);
         }
         void NineteenthSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new NineteenthsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new NineteenthAmendment(), e.PlayerIndex);
         }
         void TwentiethSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new TwentiethsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new TwentiethAmendment(), e.PlayerIndex);
         }
         void twentyfirstSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Twenty_firstsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Twenty_firstAmendment(), e.PlayerIndex);
         }
-        void NextpagesdSelected(object sender, PlayerIndexEventArgs e)
+        void NextPageSelected(object sender, PlayerIndexEventArgs e)
         {
             // The next page is stacked over this one, so backing out of it comes back to this
             // page.

@@ -33,12 +33,12 @@ namespace Learn_the_U.S_Presidents
         /// </summary>
         void TwentysecondSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Twenty_secondsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Twenty_secondAmendment(), e.PlayerIndex);
         }
 
         void TwentysixthSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Twenty_sixthsAmendment(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Twenty_sixthAmendment(), e.PlayerIndex);
         }
     }
 }

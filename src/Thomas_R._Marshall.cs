@@ -11,7 +11,7 @@ namespace Learn_the_U.S_Presidents
     /// <summary>
     /// Picture page that fills the viewport and offers only Back.
     /// </summary>
-    class ThomasMarshalls : MenuScreen
+    class ThomasMarshall : MenuScreen
     {
 
         ContentManager content;
@@ -72,7 +72,7 @@ namespace Learn_the_U.S_Presidents
 
 
 
-        public ThomasMarshalls()
+        public ThomasMarshall()
             : base("")
         {
 

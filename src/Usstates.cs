@@ -47,7 +47,7 @@ namespace Learn_the_U.S_Presidents
 
         void NewHampshireSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new NewHampshireddss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new NewHampshire(), e.PlayerIndex);
         }
     }
 }

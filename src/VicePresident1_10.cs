@@ -24,7 +24,7 @@ namespace Learn_the_U.S_Presidents
             : base("")
         {
             
-            var JamesAdamMenu = new MenuEntry("John Adams");
+            var JohnAdamsMenu = new MenuEntry("John Adams");
             var ThomasJeffersonMenu = new MenuEntry("Thomas Jefferson");
             var AaronBurrMenu = new MenuEntry("Aaron Burr, Jr");
             var GeorgeClintonMenu = new MenuEntry("George Clinton");
@@ -39,25 +39,23 @@ namespace Learn_the_U.S_Presidents
             var NextMenu = new MenuEntry("Vice President 11- 20");
 
             
-            // Handler names do not follow the labels, so match each entry to its handler by
-            // variable name when editing.
-            JamesAdamMenu.Selected += JamesAdamfdssSelected;
-            ThomasJeffersonMenu.Selected += ThomassJefferSelected;
-            AaronBurrMenu.Selected += AaronBurrrSelected;
-            GeorgeClintonMenu.Selected += GeorgeClintonsSelected;
-            ElbridgeGerryMenu.Selected += ElbridgeGerrysSelected;
+            JohnAdamsMenu.Selected += JohnAdamsSelected;
+            ThomasJeffersonMenu.Selected += ThomasJeffersonSelected;
+            AaronBurrMenu.Selected += AaronBurrSelected;
+            GeorgeClintonMenu.Selected += GeorgeClintonSelected;
+            ElbridgeGerryMenu.Selected += ElbridgeGerrySelected;
             DanielDTompkinsMenu.Selected += DanielDTompkinsSelected;
-            JohnCCalhounMenu.Selected += JohnCCalhounsSelected;
-            MartinVanBurenMenu.Selected += MartinVanBurensSelected;
-            RichardMentorJohnsonMenu.Selected += RichardMentorsSelected;
-            JohnTylerMenu.Selected += JohnshTylerSelected;
+            JohnCCalhounMenu.Selected += JohnCCalhounSelected;
+            MartinVanBurenMenu.Selected += MartinVanBurenSelected;
+            RichardMentorJohnsonMenu.Selected += RichardMentorJohnsonSelected;
+            JohnTylerMenu.Selected += JohnTylerSelected;
             NextMenu.Selected += nextpage11Selected;
             
 
             
             // MenuEntries keeps this Add order: the ten names in sequence, then the page link
             // last.
-            MenuEntries.Add(JamesAdamMenu);
+            MenuEntries.Add(JohnAdamsMenu);
             MenuEntries.Add(ThomasJeffersonMenu);
             MenuEntries.Add(AaronBurrMenu);
             MenuEntries.Add(GeorgeClintonMenu);
@@ -79,10 +77,10 @@ namespace Learn_the_U.S_Presidents
         /// <summary>
         /// What the player sees comes from the screen class built here, not from the entry label.
         /// </summary>
-        void JamesAdamfdssSelected(object sender, PlayerIndexEventArgs e)
+        void JohnAdamsSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            JamesAdamfdsss JohnAdamsScreen = new JamesAdamfdsss();
+            JohnAdams JohnAdamsScreen = new JohnAdams();
 
             // Each selection builds a new screen and gives AddScreen the index of the player who
             // chose it.
@@ -90,35 +88,35 @@ namespace Learn_the_U.S_Presidents
 
         }
 
-        void ThomassJefferSelected(object sender, PlayerIndexEventArgs e)
+        void ThomasJeffersonSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ThomassJeffers ThomasJeferScreen = new ThomassJeffers();
+            ThomasJefferson ThomasJeferScreen = new ThomasJefferson();
 
             ScreenManager.AddScreen(ThomasJeferScreen, e.PlayerIndex);
 
         }
 
-        void AaronBurrrSelected(object sender, PlayerIndexEventArgs e)
+        void AaronBurrSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            AaronBurrrs AaronScreen = new AaronBurrrs();
+            AaronBurr AaronScreen = new AaronBurr();
 
             ScreenManager.AddScreen(AaronScreen, e.PlayerIndex);
 
         }
-        void GeorgeClintonsSelected(object sender, PlayerIndexEventArgs e)
+        void GeorgeClintonSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            GeorgeClintonss GeorgeClintonScreen = new GeorgeClintonss();
+            GeorgeClinton GeorgeClintonScreen = new GeorgeClinton();
 
             ScreenManager.AddScreen(GeorgeClintonScreen, e.PlayerIndex);
 
         }
-        void ElbridgeGerrysSelected(object sender, PlayerIndexEventArgs e)
+        void ElbridgeGerrySelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ElbridgeGerryss ElbridgeGerryScreen = new ElbridgeGerryss();
+            ElbridgeGerry ElbridgeGerryScreen = new ElbridgeGerry();
 
             ScreenManager.AddScreen(ElbridgeGerryScreen, e.PlayerIndex);
 
@@ -126,38 +124,38 @@ namespace Learn_the_U.S_Presidents
         void DanielDTompkinsSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            DanielDTompkinss DanielDTompkinsScreen = new DanielDTompkinss();
+            DanielDTompkins DanielDTompkinsScreen = new DanielDTompkins();
 
             ScreenManager.AddScreen(DanielDTompkinsScreen, e.PlayerIndex);
 
         }
-        void JohnCCalhounsSelected(object sender, PlayerIndexEventArgs e)
+        void JohnCCalhounSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            JohnCCalhounss JohnCCalhounScreen = new JohnCCalhounss();
+            JohnCCalhoun JohnCCalhounScreen = new JohnCCalhoun();
 
             ScreenManager.AddScreen(JohnCCalhounScreen, e.PlayerIndex);
 
         }
-        void MartinVanBurensSelected(object sender, PlayerIndexEventArgs e)
+        void MartinVanBurenSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            MartinVanBurenss MartinVanBurenScreen = new MartinVanBurenss();
+            MartinVanBuren MartinVanBurenScreen = new MartinVanBuren();
 
             ScreenManager.AddScreen(MartinVanBurenScreen, e.PlayerIndex);
 
         }
-        void RichardMentorsSelected(object sender, PlayerIndexEventArgs e)
+        void RichardMentorJohnsonSelected(object sender, PlayerIndexEventArgs e)
         {
-            RichardMentorss RichardMentorScreen = new RichardMentorss();
+            RichardMentorJohnson RichardMentorScreen = new RichardMentorJohnson();
 
             ScreenManager.AddScreen(RichardMentorScreen, e.PlayerIndex);
 
         }
-        void JohnshTylerSelected(object sender, PlayerIndexEventArgs e)
+        void JohnTylerSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            JohnshTylers JohnTylerSceen = new JohnshTylers();
+            JohnTyler JohnTylerSceen = new JohnTyler();
 
             ScreenManager.AddScreen(JohnTylerSceen, e.PlayerIndex);
 

@@ -29,7 +29,7 @@ namespace Learn_the_U.S_Presidents
         /// </summary>
         void DanQuayleSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new DandQuayle(), e.PlayerIndex);
+            ScreenManager.AddScreen(new DanQuayle(), e.PlayerIndex);
         }
     }
 }

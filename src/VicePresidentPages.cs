@@ -11,88 +11,88 @@ namespace Learn_the_U.S_Presidents
     // The picture pages that VicePresident1_10 and Vice_President2130 open. Each only names its
     // picture.
 
-    class JamesAdamfdsss : PictureScreen
+    class JohnAdams : PictureScreen
     {
-        public JamesAdamfdsss() : base("Vice President 1 - 10//John Adams") { }
+        public JohnAdams() : base("Vice President 1 - 10//John Adams") { }
     }
 
-    class ThomassJeffers : PictureScreen
+    class ThomasJefferson : PictureScreen
     {
-        public ThomassJeffers() : base("Vice President 1 - 10//Thomas Jefferson") { }
+        public ThomasJefferson() : base("Vice President 1 - 10//Thomas Jefferson") { }
     }
 
-    class AaronBurrrs : PictureScreen
+    class AaronBurr : PictureScreen
     {
-        public AaronBurrrs() : base("Vice President 1 - 10//Aaron Burr") { }
+        public AaronBurr() : base("Vice President 1 - 10//Aaron Burr") { }
     }
 
-    class GeorgeClintonss : PictureScreen
+    class GeorgeClinton : PictureScreen
     {
-        public GeorgeClintonss() : base("Vice President 1 - 10//George Clinton") { }
+        public GeorgeClinton() : base("Vice President 1 - 10//George Clinton") { }
     }
 
-    class ElbridgeGerryss : PictureScreen
+    class ElbridgeGerry : PictureScreen
     {
-        public ElbridgeGerryss() : base("Vice President 1 - 10//Elbridge Gerry") { }
+        public ElbridgeGerry() : base("Vice President 1 - 10//Elbridge Gerry") { }
     }
 
-    class DanielDTompkinss : PictureScreen
+    class DanielDTompkins : PictureScreen
     {
-        public DanielDTompkinss() : base("Vice President 1 - 10//Daniel D. Tompkins") { }
+        public DanielDTompkins() : base("Vice President 1 - 10//Daniel D. Tompkins") { }
     }
 
-    class JohnCCalhounss : PictureScreen
+    class JohnCCalhoun : PictureScreen
     {
-        public JohnCCalhounss() : base("Vice President 1 - 10//John C. Calhoun") { }
+        public JohnCCalhoun() : base("Vice President 1 - 10//John C. Calhoun") { }
     }
 
-    class MartinVanBurenss : PictureScreen
+    class MartinVanBuren : PictureScreen
     {
-        public MartinVanBurenss() : base("Vice President 1 - 10//Martin Van Buren") { }
+        public MartinVanBuren() : base("Vice President 1 - 10//Martin Van Buren") { }
     }
 
-    class JohnshTylers : PictureScreen
+    class JohnTyler : PictureScreen
     {
-        public JohnshTylers() : base("Vice President 1 - 10//John Tyler") { }
+        public JohnTyler() : base("Vice President 1 - 10//John Tyler") { }
     }
 
-    class ThomasAsHendrickss : PictureScreen
+    class ThomasAHendricks : PictureScreen
     {
-        public ThomasAsHendrickss() : base("Vice President 20- 30//Thomas A. Hendricks") { }
+        public ThomasAHendricks() : base("Vice President 20- 30//Thomas A. Hendricks") { }
     }
 
-    class LeviPMortonss : PictureScreen
+    class LeviPMorton : PictureScreen
     {
-        public LeviPMortonss() : base("Vice President 20- 30//Levi P. Morton") { }
+        public LeviPMorton() : base("Vice President 20- 30//Levi P. Morton") { }
     }
 
-    class AdlaiStevensonIss : PictureScreen
+    class AdlaiStevensonI : PictureScreen
     {
-        public AdlaiStevensonIss() : base("Vice President 20- 30//Adlai Stevenson I") { }
+        public AdlaiStevensonI() : base("Vice President 20- 30//Adlai Stevenson I") { }
     }
 
-    class GarretAHobartss : PictureScreen
+    class GarretAHobart : PictureScreen
     {
-        public GarretAHobartss() : base("Vice President 20- 30//Garret A. Hobart") { }
+        public GarretAHobart() : base("Vice President 20- 30//Garret A. Hobart") { }
     }
 
-    class TheodoreRooseveltgsjs : PictureScreen
+    class VicePresidentTheodoreRoosevelt : PictureScreen
     {
-        public TheodoreRooseveltgsjs() : base("Vice President 20- 30//Theodore Roosevelt") { }
+        public VicePresidentTheodoreRoosevelt() : base("Vice President 20- 30//Theodore Roosevelt") { }
     }
 
-    class JamesShermans : PictureScreen
+    class JamesSherman : PictureScreen
     {
-        public JamesShermans() : base("Vice President 20- 30//James S. Sherman") { }
+        public JamesSherman() : base("Vice President 20- 30//James S. Sherman") { }
     }
 
-    class Calvinss : PictureScreen
+    class CalvinCoolidge : PictureScreen
     {
-        public Calvinss() : base("Vice President 20- 30//Calvin Coolidge") { }
+        public CalvinCoolidge() : base("Vice President 20- 30//Calvin Coolidge") { }
     }
 
-    class CharlesG : PictureScreen
+    class CharlesGDawes : PictureScreen
     {
-        public CharlesG() : base("Vice President 20- 30//Charles G. Dawes") { }
+        public CharlesGDawes() : base("Vice President 20- 30//Charles G. Dawes") { }
     }
 }

@@ -20,25 +20,25 @@ namespace Learn_the_U.S_Presidents
             // Each entry is created, hooked to its handler and added in one block, so the menu
             // order follows the order of these blocks.
             MenuEntry VP21menu = new MenuEntry("Thomas A. Hendricks");
-            VP21menu.Selected += ThomasAsHendricksSelected;
+            VP21menu.Selected += ThomasAHendricksSelected;
             MenuEntries.Add(VP21menu);
 
             MenuEntry VP22menu = new MenuEntry("Levi P. Morton");
-            VP22menu.Selected += LeviPMortonsSelected;
+            VP22menu.Selected += LeviPMortonSelected;
             MenuEntries.Add(VP22menu);
 
             MenuEntry VP23menu = new MenuEntry("Adlai Stevenson I");
-            VP23menu.Selected += AdlaiStevensonIsSelected;
+            VP23menu.Selected += AdlaiStevensonISelected;
             MenuEntries.Add(VP23menu);
 
             MenuEntry VP24menu = new MenuEntry("Garret A. Hobart");
-            VP24menu.Selected += GarretAHobartsSelected;
+            VP24menu.Selected += GarretAHobartSelected;
             MenuEntries.Add(VP24menu);
 
             MenuEntry VP25menu = new MenuEntry("Theodore Roosevelt");
             // This entry opens its own screen class, separate from the one used for the same name
             // in the presidents list.
-            VP25menu.Selected += TheodoreRooseveltgsjSelected;
+            VP25menu.Selected += TheodoreRooseveltSelected;
             MenuEntries.Add(VP25menu);
 
             MenuEntry VP26menu = new MenuEntry("Charles W. Fairbanks");
@@ -54,7 +54,7 @@ namespace Learn_the_U.S_Presidents
             MenuEntries.Add(VP28menu);
 
             MenuEntry VP29menu = new MenuEntry("Calvin Coolidge");
-            VP29menu.Selected += CalvinsSelected;
+            VP29menu.Selected += CalvinCoolidgeSelected;
             MenuEntries.Add(VP29menu);
 
             MenuEntry VP30menu = new MenuEntry("Charles G. Dawes");
@@ -74,54 +74,54 @@ namespace Learn_the_U.S_Presidents
         /// Every handler pushes a new screen on top of this page with the choosing player's index;
         /// leaving that screen returns here.
         /// </summary>
-        void ThomasAsHendricksSelected(object sender, PlayerIndexEventArgs e)
+        void ThomasAHendricksSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new ThomasAsHendrickss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new ThomasAHendricks(), e.PlayerIndex);
         }
 
-        void LeviPMortonsSelected(object sender, PlayerIndexEventArgs e)
+        void LeviPMortonSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new LeviPMortonss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new LeviPMorton(), e.PlayerIndex);
         }
 
-        void GarretAHobartsSelected(object sender, PlayerIndexEventArgs e)
+        void GarretAHobartSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new GarretAHobartss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new GarretAHobart(), e.PlayerIndex);
         }
 
-        void TheodoreRooseveltgsjSelected(object sender, PlayerIndexEventArgs e)
+        void TheodoreRooseveltSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new TheodoreRooseveltgsjs(), e.PlayerIndex);
+            ScreenManager.AddScreen(new VicePresidentTheodoreRoosevelt(), e.PlayerIndex);
         }
 
         void FairbanksSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new CharlesWFairbankss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new CharlesWFairbanks(), e.PlayerIndex);
         }
 
         void JamesShermanSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new JamesShermans(), e.PlayerIndex);
+            ScreenManager.AddScreen(new JamesSherman(), e.PlayerIndex);
         }
 
         void ThomasMarshallSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new ThomasMarshalls(), e.PlayerIndex);
+            ScreenManager.AddScreen(new ThomasMarshall(), e.PlayerIndex);
         }
 
-        void CalvinsSelected(object sender, PlayerIndexEventArgs e)
+        void CalvinCoolidgeSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Calvinss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new CalvinCoolidge(), e.PlayerIndex);
         }
 
         void DawesSelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new CharlesG(), e.PlayerIndex);
+            ScreenManager.AddScreen(new CharlesGDawes(), e.PlayerIndex);
         }
 
-        void AdlaiStevensonIsSelected(object sender, PlayerIndexEventArgs e)
+        void AdlaiStevensonISelected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new AdlaiStevensonIss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new AdlaiStevensonI(), e.PlayerIndex);
         }
         void nextpage31Selected(object sender, PlayerIndexEventArgs e)
         {

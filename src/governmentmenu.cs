@@ -30,29 +30,26 @@ namespace Learn_the_U.S_Presidents
             var checkandbalances = new MenuEntry("Checks and Balances");
             var filibuster = new MenuEntry("Filibuster");
             var vetos = new MenuEntry("Vetos");
-            // These labels are what the player reads. The handler and screen names below do not
-            // have to match them.
             var powergovernment = new MenuEntry("Powers of the Government");
-            var powergovernments = new MenuEntry("Powers Denied the Government");
-            var supremecousrt = new MenuEntry("Supreme Court Facts");
+            var powersdenied = new MenuEntry("Powers Denied the Government");
+            var supremecourt = new MenuEntry("Supreme Court Facts");
 
             // Hook up menu event handlers
 
             intromenu.Selected += IntromenuSelected;
           
 
-            // Each entry gets exactly one handler. The two Powers entries have near-identical
-            // names, so match them by label when editing.
+            // Each entry gets exactly one handler.
             executivebranch.Selected += ExecutiveBranchSelected;
             legislativebranch.Selected += LegislativeBranchSelected;
             judicialbranch.Selected += JudicialBranchSelected;
-            electionday.Selected += ElectionDayHistorysSelected;
-            checkandbalances.Selected += checkandbalancesssSelected;
-            filibuster.Selected += FilibusteraSelected;
-            vetos.Selected += VetossSelected;
-            powergovernment.Selected += PowersGovernmentSelected;
-            powergovernments.Selected+= PowerssGovernmentstSelected;
-            supremecousrt.Selected += supremecousrtsSelected;
+            electionday.Selected += ElectionDayHistorySelected;
+            checkandbalances.Selected += ChecksAndBalancesSelected;
+            filibuster.Selected += FilibusterSelected;
+            vetos.Selected += VetosSelected;
+            powergovernment.Selected += PowersOfTheGovernmentSelected;
+            powersdenied.Selected+= PowersDeniedTheGovernmentSelected;
+            supremecourt.Selected += SupremeCourtFactsSelected;
             
             // Add entries to the menu
             MenuEntries.Add(intromenu);
@@ -66,8 +63,8 @@ namespace Learn_the_U.S_Presidents
             MenuEntries.Add(filibuster);
             MenuEntries.Add(vetos);
             MenuEntries.Add(powergovernment);
-            MenuEntries.Add(powergovernments);
-            MenuEntries.Add(supremecousrt);
+            MenuEntries.Add(powersdenied);
+            MenuEntries.Add(supremecourt);
             
         }
 
@@ -98,7 +95,7 @@ namespace Learn_the_U.S_Presidents
         void ExecutiveBranchSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ExecutivesBranch execBranch = new ExecutivesBranch();
+            ExecutiveBranch execBranch = new ExecutiveBranch();
 
             ScreenManager.AddScreen(execBranch, e.PlayerIndex);
 
@@ -107,7 +104,7 @@ namespace Learn_the_U.S_Presidents
         void LegislativeBranchSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            LegislativeBranchs legBranch = new LegislativeBranchs();
+            LegislativeBranch legBranch = new LegislativeBranch();
 
             ScreenManager.AddScreen(legBranch, e.PlayerIndex);
 
@@ -115,49 +112,49 @@ namespace Learn_the_U.S_Presidents
         void JudicialBranchSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            JudicialBranchs juBranch = new JudicialBranchs();
+            JudicialBranch juBranch = new JudicialBranch();
 
             ScreenManager.AddScreen(juBranch, e.PlayerIndex);
 
         }
-        void ElectionDayHistorysSelected(object sender, PlayerIndexEventArgs e)
+        void ElectionDayHistorySelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ElectionDayHistoryss EDHistoryss = new ElectionDayHistoryss();
+            ElectionDayHistory EDHistoryss = new ElectionDayHistory();
 
             ScreenManager.AddScreen(EDHistoryss, e.PlayerIndex);
 
         }
-        void checkandbalancesssSelected(object sender, PlayerIndexEventArgs e)
+        void ChecksAndBalancesSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ChecksandBalancess CABalance = new ChecksandBalancess();
+            ChecksAndBalances CABalance = new ChecksAndBalances();
 
             ScreenManager.AddScreen(CABalance, e.PlayerIndex);
 
         }
-        void FilibusteraSelected(object sender, PlayerIndexEventArgs e)
+        void FilibusterSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            Filibusters FilibusterBalance = new Filibusters();
+            Filibuster FilibusterBalance = new Filibuster();
 
             ScreenManager.AddScreen (FilibusterBalance, e.PlayerIndex);
 
         }
 
-        void VetossSelected(object sender, PlayerIndexEventArgs e)
+        void VetosSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            Vetosss VetosBalance = new Vetosss();
+            Vetos VetosBalance = new Vetos();
 
             ScreenManager.AddScreen(VetosBalance, e.PlayerIndex);
 
         }
 
-        void PowersGovernmentSelected(object sender, PlayerIndexEventArgs e)
+        void PowersOfTheGovernmentSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            PowersGovernments PGBalance = new PowersGovernments();
+            PowersOfTheGovernment PGBalance = new PowersOfTheGovernment();
 
             ScreenManager.AddScreen(PGBalance, e.PlayerIndex);
 
@@ -165,17 +162,17 @@ namespace Learn_the_U.S_Presidents
         /// <summary>
         /// Handles "Powers Denied the Government", not "Powers of the Government".
         /// </summary>
-        void PowerssGovernmentstSelected(object sender, PlayerIndexEventArgs e)
+        void PowersDeniedTheGovernmentSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            PowerssGovernmentss PGBalancess = new PowerssGovernmentss();
+            PowersDeniedTheGovernment PGBalancess = new PowersDeniedTheGovernment();
 
             ScreenManager.AddScreen(PGBalancess, e.PlayerIndex);
 
         }
-        void supremecousrtsSelected(object sender, PlayerIndexEventArgs e)
+        void SupremeCourtFactsSelected(object sender, PlayerIndexEventArgs e)
         {
-            Supreme_Court_Factss Banotherquizss = new Supreme_Court_Factss();
+            Supreme_Court_Facts Banotherquizss = new Supreme_Court_Facts();
 
             ScreenManager.AddScreen(Banotherquizss, e.PlayerIndex);
 

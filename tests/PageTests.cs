@@ -13,8 +13,8 @@ public class PageTests : GameTestBase
     {
         ChooseOnMainMenu(0);
         OpenEachInTurn(typeof(George_Washington), typeof(AndrewJohnson), typeof(JamesGarfield),
-                       typeof(GroversCleveland1), typeof(TheodoresRoosevelt),
-                       typeof(LyndonaBsJohnsona));
+                       typeof(GroverCleveland1), typeof(TheodoreRoosevelt),
+                       typeof(LyndonBJohnson));
         Press(Keys.Escape);
 
         Press(Keys.Up);
@@ -22,7 +22,7 @@ public class PageTests : GameTestBase
         Press(Keys.Up);
         Press(Keys.Enter);
         Assert.IsType<Usstates>(Top);
-        OpenEachInTurn(typeof(Arizona), typeof(Connecticut), typeof(NewHampshireddss));
+        OpenEachInTurn(typeof(Arizona), typeof(Connecticut), typeof(NewHampshire));
     }
 
     [Fact]
@@ -31,26 +31,26 @@ public class PageTests : GameTestBase
         ChooseOnMainMenu(1);
         Assert.IsType<VicePresident1_10>(Top);
         Assert.Equal("John Adams", ((MenuScreen)Top).MenuEntries[0].Text);
-        OpenEachInTurn(typeof(JamesAdamfdsss), typeof(ThomassJeffers), typeof(AaronBurrrs),
-                       typeof(GeorgeClintonss), typeof(ElbridgeGerryss), typeof(DanielDTompkinss),
-                       typeof(JohnCCalhounss), typeof(MartinVanBurenss), typeof(RichardMentorss),
-                       typeof(JohnshTylers));
+        OpenEachInTurn(typeof(JohnAdams), typeof(ThomasJefferson), typeof(AaronBurr),
+                       typeof(GeorgeClinton), typeof(ElbridgeGerry), typeof(DanielDTompkins),
+                       typeof(JohnCCalhoun), typeof(MartinVanBuren), typeof(RichardMentorJohnson),
+                       typeof(JohnTyler));
 
         Press(Keys.Enter);
         Assert.IsType<VicePresident11__20>(Top);
         Press(Keys.Enter);
         Assert.IsType<Vice_President2130>(Top);
-        OpenEachInTurn(typeof(ThomasAsHendrickss), typeof(LeviPMortonss),
-                       typeof(AdlaiStevensonIss), typeof(GarretAHobartss),
-                       typeof(TheodoreRooseveltgsjs), typeof(CharlesWFairbankss),
-                       typeof(JamesShermans), typeof(ThomasMarshalls), typeof(Calvinss),
-                       typeof(CharlesG));
+        OpenEachInTurn(typeof(ThomasAHendricks), typeof(LeviPMorton),
+                       typeof(AdlaiStevensonI), typeof(GarretAHobart),
+                       typeof(VicePresidentTheodoreRoosevelt), typeof(CharlesWFairbanks),
+                       typeof(JamesSherman), typeof(ThomasMarshall), typeof(CalvinCoolidge),
+                       typeof(CharlesGDawes));
 
         Press(Keys.Enter);
         Assert.IsType<VicePresident31__40>(Top);
         Press(Keys.Enter);
         Assert.IsType<VicePresident41__47>(Top);
-        OpenEachInTurn(typeof(DandQuayle));
+        OpenEachInTurn(typeof(DanQuayle));
 
         // And back down the chain to the main menu.
         Press(Keys.Escape);
@@ -68,11 +68,11 @@ public class PageTests : GameTestBase
     {
         ChooseOnMainMenu(2);
         Assert.IsType<governmentmenu>(Top);
-        OpenEachInTurn(typeof(Intro), typeof(ExecutivesBranch), typeof(LegislativeBranchs),
-                       typeof(JudicialBranchs), typeof(ElectionDayHistoryss),
-                       typeof(ChecksandBalancess), typeof(Filibusters), typeof(Vetosss),
-                       typeof(PowersGovernments), typeof(PowerssGovernmentss),
-                       typeof(Supreme_Court_Factss));
+        OpenEachInTurn(typeof(Intro), typeof(ExecutiveBranch), typeof(LegislativeBranch),
+                       typeof(JudicialBranch), typeof(ElectionDayHistory),
+                       typeof(ChecksAndBalances), typeof(Filibuster), typeof(Vetos),
+                       typeof(PowersOfTheGovernment), typeof(PowersDeniedTheGovernment),
+                       typeof(Supreme_Court_Facts));
     }
 
     [Fact]
@@ -80,15 +80,15 @@ public class PageTests : GameTestBase
     {
         ChooseOnMainMenu(4);
         Assert.IsType<Subsequent1>(Top);
-        OpenEachInTurn(typeof(EleventhsAmendment), typeof(TwelfthsAmendment),
-                       typeof(ThirdAmendments), typeof(FourteenthsAmendment),
-                       typeof(FifteenthsAmendment), typeof(SixteenthsAmendment),
-                       typeof(SeventeenthsAmendment), typeof(EighteenthsAmendment),
-                       typeof(NineteenthsAmendment), typeof(TwentiethsAmendment),
-                       typeof(Twenty_firstsAmendment));
+        OpenEachInTurn(typeof(EleventhAmendment), typeof(TwelfthAmendment),
+                       typeof(ThirteenthAmendment), typeof(FourteenthAmendment),
+                       typeof(FifteenthAmendment), typeof(SixteenthAmendment),
+                       typeof(SeventeenthAmendment), typeof(EighteenthAmendment),
+                       typeof(NineteenthAmendment), typeof(TwentiethAmendment),
+                       typeof(Twenty_firstAmendment));
 
         Press(Keys.Enter);
         Assert.IsType<Subsequent2>(Top);
-        OpenEachInTurn(typeof(Twenty_secondsAmendment), typeof(Twenty_sixthsAmendment));
+        OpenEachInTurn(typeof(Twenty_secondAmendment), typeof(Twenty_sixthAmendment));
     }
 }

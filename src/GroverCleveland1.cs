@@ -11,7 +11,7 @@ namespace Learn_the_U.S_Presidents
     /// <summary>
     /// Picture page with a full-screen image and one Back entry.
     /// </summary>
-    class GroversCleveland1 : MenuScreen
+    class GroverCleveland1 : MenuScreen
     {
 
         ContentManager content;
@@ -72,7 +72,7 @@ namespace Learn_the_U.S_Presidents
 
 
 
-        public GroversCleveland1()
+        public GroverCleveland1()
             : base("")
         {
 

@@ -11,7 +11,7 @@ namespace Learn_the_U.S_Presidents
     /// <summary>
     /// A single full-screen image with one Back entry.
     /// </summary>
-    class NewHampshireddss : MenuScreen
+    class NewHampshire : MenuScreen
     {
 
         ContentManager content;
@@ -71,7 +71,7 @@ namespace Learn_the_U.S_Presidents
 
 
 
-        public NewHampshireddss()
+        public NewHampshire()
             : base("")
         {
 

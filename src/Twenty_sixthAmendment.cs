@@ -12,7 +12,7 @@ namespace Learn_the_U.S_Presidents
     /// <summary>
     /// Shows a full-screen picture with a single Back entry.
     /// </summary>
-    class Twenty_sixthsAmendment : MenuScreen
+    class Twenty_sixthAmendment : MenuScreen
     {
         ContentManager content;
 
@@ -66,18 +66,18 @@ namespace Learn_the_U.S_Presidents
         #region Initialization
 
 
-        public Twenty_sixthsAmendment()
+        public Twenty_sixthAmendment()
             : base("")
         {
 
             // Create our menu entries.
-            MenuEntry startGameMenuEntry = new MenuEntry("Back");
+            MenuEntry backEntry = new MenuEntry("Back");
 
             // Add entries to the menu.
-            MenuEntries.Add(startGameMenuEntry);
+            MenuEntries.Add(backEntry);
 
             // Back uses the base cancel handler, so it behaves like pressing cancel here.
-            startGameMenuEntry.Selected += OnCancel;
+            backEntry.Selected += OnCancel;
         }
 
 

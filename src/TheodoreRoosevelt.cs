@@ -12,7 +12,7 @@ namespace Learn_the_U.S_Presidents
     /// <summary>
     /// Shows a full-screen picture with a single Back entry.
     /// </summary>
-    class TheodoresRoosevelt : MenuScreen
+    class TheodoreRoosevelt : MenuScreen
     {
         ContentManager content;
 
@@ -66,19 +66,19 @@ namespace Learn_the_U.S_Presidents
         #region Initialization
 
 
-        public TheodoresRoosevelt()
+        public TheodoreRoosevelt()
             : base("")
         {
 
             // Create our menu entries.
-            MenuEntry startGameMenuEntry = new MenuEntry("Back");
+            MenuEntry backEntry = new MenuEntry("Back");
 
             // Add entries to the menu.
-            MenuEntries.Add(startGameMenuEntry);
+            MenuEntries.Add(backEntry);
 
             // Back is wired to the base cancel handler, so choosing it behaves like pressing
             // cancel on this screen.
-            startGameMenuEntry.Selected += OnCancel;
+            backEntry.Selected += OnCancel;
         }
 
 

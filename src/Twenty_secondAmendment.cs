@@ -12,7 +12,7 @@ namespace Learn_the_U.S_Presidents
     /// <summary>
     /// Shows a full-screen picture with a single Back entry.
     /// </summary>
-    class RichardMentorss : MenuScreen
+    class Twenty_secondAmendment : MenuScreen
     {
         ContentManager content;
 
@@ -35,7 +35,7 @@ namespace Learn_the_U.S_Presidents
 
             // The asset name is relative to the "Content" root and must match the built asset
             // path, or Load throws.
-            backgrounds = content.Load<Texture2D>("Vice President 1 - 10//Richard Mentor Johnson");
+            backgrounds = content.Load<Texture2D>("Subsequent Amendments//Twenty-second Amendment");
             base.LoadContent();
         }
 
@@ -66,18 +66,18 @@ namespace Learn_the_U.S_Presidents
         #region Initialization
 
 
-        public RichardMentorss()
+        public Twenty_secondAmendment()
             : base("")
         {
 
             // Create our menu entries.
-            MenuEntry startGameMenuEntry = new MenuEntry("Back");
+            MenuEntry backEntry = new MenuEntry("Back");
 
             // Add entries to the menu.
-            MenuEntries.Add(startGameMenuEntry);
+            MenuEntries.Add(backEntry);
 
             // Back uses the base cancel handler, so it behaves like pressing cancel here.
-            startGameMenuEntry.Selected += OnCancel;
+            backEntry.Selected += OnCancel;
         }
 
 

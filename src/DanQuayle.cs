@@ -11,7 +11,7 @@ namespace Learn_the_U.S_Presidents
     /// <summary>
     /// Picture page: one image across the screen and a Back entry.
     /// </summary>
-    class DandQuayle : MenuScreen
+    class DanQuayle : MenuScreen
     {
 
         ContentManager content;
@@ -71,7 +71,7 @@ namespace Learn_the_U.S_Presidents
 
 
 
-        public DandQuayle()
+        public DanQuayle()
             : base("")
         {
 
