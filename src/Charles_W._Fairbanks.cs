@@ -55,8 +55,6 @@ namespace Learn_the_U.S_Presidents
             // Stretches to the viewport size, so the image's own proportions are not kept.
             Rectangle fullscreen = new Rectangle(0, 0, viewport.Width, viewport.Height);
 
-            byte fade = TransitionAlpha;
-
             spriteBatch.Begin();
 
 

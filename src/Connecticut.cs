@@ -55,8 +55,6 @@ namespace Learn_the_U.S_Presidents
             Viewport viewport = ScreenManager.GraphicsDevice.Viewport;
             Rectangle fullscreen = new Rectangle(0, 0, viewport.Width, viewport.Height);
 
-            byte fade = TransitionAlpha;
-
             spriteBatch.Begin();
             // TransitionAlpha in every colour channel fades the picture from black while the
             // screen transitions on or off.

@@ -54,8 +54,6 @@ namespace Learn_the_U.S_Presidents
             Viewport viewport = ScreenManager.GraphicsDevice.Viewport;
             Rectangle fullscreen = new Rectangle(0, 0, viewport.Width, viewport.Height);
 
-            byte fade = TransitionAlpha;
-
             spriteBatch.Begin();
 
 

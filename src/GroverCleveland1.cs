@@ -56,8 +56,6 @@ namespace Learn_the_U.S_Presidents
             // it fills exactly 1280 by 720.
             Rectangle fullscreen = new Rectangle(0, 0, viewport.Width, viewport.Height);
 
-            byte fade = TransitionAlpha;
-
             spriteBatch.Begin();
 
 

@@ -55,8 +55,6 @@ namespace Learn_the_U.S_Presidents
             Viewport viewport = ScreenManager.GraphicsDevice.Viewport;
             Rectangle fullscreen = new Rectangle(0, 0, viewport.Width, viewport.Height);
 
-            byte fade = TransitionAlpha;
-
             spriteBatch.Begin();
             // Using TransitionAlpha for all three colour channels darkens the picture toward black
             // while the screen transitions, and shows it at full colour once fully on.
