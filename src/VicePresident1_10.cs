@@ -80,84 +80,64 @@ namespace Learn_the_U.S_Presidents
         void JohnAdamsSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            JohnAdams JohnAdamsScreen = new JohnAdams();
-
             // Each selection builds a new screen and gives AddScreen the index of the player who
             // chose it.
-            ScreenManager.AddScreen(JohnAdamsScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new JohnAdams(), e.PlayerIndex);
 
         }
 
         void ThomasJeffersonSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ThomasJefferson ThomasJeferScreen = new ThomasJefferson();
-
-            ScreenManager.AddScreen(ThomasJeferScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new ThomasJefferson(), e.PlayerIndex);
 
         }
 
         void AaronBurrSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            AaronBurr AaronScreen = new AaronBurr();
-
-            ScreenManager.AddScreen(AaronScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new AaronBurr(), e.PlayerIndex);
 
         }
         void GeorgeClintonSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            GeorgeClinton GeorgeClintonScreen = new GeorgeClinton();
-
-            ScreenManager.AddScreen(GeorgeClintonScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new GeorgeClinton(), e.PlayerIndex);
 
         }
         void ElbridgeGerrySelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ElbridgeGerry ElbridgeGerryScreen = new ElbridgeGerry();
-
-            ScreenManager.AddScreen(ElbridgeGerryScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new ElbridgeGerry(), e.PlayerIndex);
 
         }
         void DanielDTompkinsSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            DanielDTompkins DanielDTompkinsScreen = new DanielDTompkins();
-
-            ScreenManager.AddScreen(DanielDTompkinsScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new DanielDTompkins(), e.PlayerIndex);
 
         }
         void JohnCCalhounSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            JohnCCalhoun JohnCCalhounScreen = new JohnCCalhoun();
-
-            ScreenManager.AddScreen(JohnCCalhounScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new JohnCCalhoun(), e.PlayerIndex);
 
         }
         void MartinVanBurenSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            MartinVanBuren MartinVanBurenScreen = new MartinVanBuren();
-
-            ScreenManager.AddScreen(MartinVanBurenScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new MartinVanBuren(), e.PlayerIndex);
 
         }
         void RichardMentorJohnsonSelected(object sender, PlayerIndexEventArgs e)
         {
-            RichardMentorJohnson RichardMentorScreen = new RichardMentorJohnson();
-
-            ScreenManager.AddScreen(RichardMentorScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new RichardMentorJohnson(), e.PlayerIndex);
 
         }
         void JohnTylerSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            JohnTyler JohnTylerSceen = new JohnTyler();
-
-            ScreenManager.AddScreen(JohnTylerSceen, e.PlayerIndex);
+            ScreenManager.AddScreen(new JohnTyler(), e.PlayerIndex);
 
         }
         /// <summary>
@@ -168,9 +148,7 @@ namespace Learn_the_U.S_Presidents
 
             // This menu does not exit before the next page is added, so both stay in the screen
             // manager.
-            VicePresident11__20 Page20Screen = new VicePresident11__20();
-
-            ScreenManager.AddScreen(Page20Screen, e.PlayerIndex);
+            ScreenManager.AddScreen(new VicePresident11__20(), e.PlayerIndex);
 
         }
 

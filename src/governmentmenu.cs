@@ -80,10 +80,8 @@ namespace Learn_the_U.S_Presidents
         void IntromenuSelected(object sender, PlayerIndexEventArgs e)
         {
             
-            Intro IntroScreen = new Intro();
-
             // Passes on the index of the player who chose the entry, taken from the event args.
-            ScreenManager.AddScreen(IntroScreen, e.PlayerIndex);
+            ScreenManager.AddScreen(new Intro(), e.PlayerIndex);
 
         }
 
@@ -95,68 +93,52 @@ namespace Learn_the_U.S_Presidents
         void ExecutiveBranchSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ExecutiveBranch execBranch = new ExecutiveBranch();
-
-            ScreenManager.AddScreen(execBranch, e.PlayerIndex);
+            ScreenManager.AddScreen(new ExecutiveBranch(), e.PlayerIndex);
 
         }
 
         void LegislativeBranchSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            LegislativeBranch legBranch = new LegislativeBranch();
-
-            ScreenManager.AddScreen(legBranch, e.PlayerIndex);
+            ScreenManager.AddScreen(new LegislativeBranch(), e.PlayerIndex);
 
         }
         void JudicialBranchSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            JudicialBranch juBranch = new JudicialBranch();
-
-            ScreenManager.AddScreen(juBranch, e.PlayerIndex);
+            ScreenManager.AddScreen(new JudicialBranch(), e.PlayerIndex);
 
         }
         void ElectionDayHistorySelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ElectionDayHistory EDHistoryss = new ElectionDayHistory();
-
-            ScreenManager.AddScreen(EDHistoryss, e.PlayerIndex);
+            ScreenManager.AddScreen(new ElectionDayHistory(), e.PlayerIndex);
 
         }
         void ChecksAndBalancesSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            ChecksAndBalances CABalance = new ChecksAndBalances();
-
-            ScreenManager.AddScreen(CABalance, e.PlayerIndex);
+            ScreenManager.AddScreen(new ChecksAndBalances(), e.PlayerIndex);
 
         }
         void FilibusterSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            Filibuster FilibusterBalance = new Filibuster();
-
-            ScreenManager.AddScreen (FilibusterBalance, e.PlayerIndex);
+            ScreenManager.AddScreen(new Filibuster(), e.PlayerIndex);
 
         }
 
         void VetosSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            Vetos VetosBalance = new Vetos();
-
-            ScreenManager.AddScreen(VetosBalance, e.PlayerIndex);
+            ScreenManager.AddScreen(new Vetos(), e.PlayerIndex);
 
         }
 
         void PowersOfTheGovernmentSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            PowersOfTheGovernment PGBalance = new PowersOfTheGovernment();
-
-            ScreenManager.AddScreen(PGBalance, e.PlayerIndex);
+            ScreenManager.AddScreen(new PowersOfTheGovernment(), e.PlayerIndex);
 
         }
         /// <summary>
@@ -165,16 +147,12 @@ namespace Learn_the_U.S_Presidents
         void PowersDeniedTheGovernmentSelected(object sender, PlayerIndexEventArgs e)
         {
 
-            PowersDeniedTheGovernment PGBalancess = new PowersDeniedTheGovernment();
-
-            ScreenManager.AddScreen(PGBalancess, e.PlayerIndex);
+            ScreenManager.AddScreen(new PowersDeniedTheGovernment(), e.PlayerIndex);
 
         }
         void SupremeCourtFactsSelected(object sender, PlayerIndexEventArgs e)
         {
-            Supreme_Court_Facts Banotherquizss = new Supreme_Court_Facts();
-
-            ScreenManager.AddScreen(Banotherquizss, e.PlayerIndex);
+            ScreenManager.AddScreen(new Supreme_Court_Facts(), e.PlayerIndex);
 
         }
 
